@@ -1,0 +1,6 @@
+using System.Activities;
+
+namespace RE_Framework_RPA06_부동산공시가격.Jobs {
+    public class _02_1_DataPreprocess : Activity {
+    }
+}
